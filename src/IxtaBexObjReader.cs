@@ -15,6 +15,23 @@ public partial class IxtaBexObjReader : System.IDisposable
     {
         this.axf();
     }
+    private unsafe void axf()
+    {
+        IxtaBexObjReader.Free(ref this.Vertices);
+        IxtaBexObjReader.Free(ref this.Normals);
+        IxtaBexObjReader.Free(ref this.TexCoords);
+        IxtaBexObjReader.Free(ref this.m_pArena);
+        IxtaBexObjReader.Free(ref this.m_pHashTable);
+        IxtaBexObjReader.Free(ref this.m_pHashArena);
+        IxtaBexObjReader.Free(ref this.Faces);
+        IxtaBexObjReader.Free(ref this.Meshes);
+        IxtaBexObjReader.Free(ref this.Materials);
+    }
+    private static unsafe void Free<T>(ref T* block) where T : unmanaged
+    {
+        System.Runtime.InteropServices.Marshal.FreeHGlobal((System.IntPtr)block);
+        block = null;
+    }
     /// <summary>
     /// Both branches call axf, so native memory is released whether disposal comes from Dispose or
     /// from finalization; only the managed path goes through ReleaseManaged.

@@ -1,0 +1,4 @@
+[System.Runtime.CompilerServices.NativeCppClass]
+public struct CArArray
+{
+}
