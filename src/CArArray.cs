@@ -1,4 +1,3 @@
-[System.Runtime.CompilerServices.NativeCppClass]
 public struct CArArray
 {
 }

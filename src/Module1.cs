@@ -1,15 +1,10 @@
-/// <summary>
-/// A wide string begins with a pointer to its UTF-16 characters on the native heap; a native
-/// handle is a slot holding a GCHandle that it owns.
-/// </summary>
 internal static class Module1
 {
     internal static unsafe void aed(AcDMMWideString* target, AcDMMWideString* source)
     {
-        System.IntPtr* text = (System.IntPtr*)target;
         System.IntPtr copy = System.Runtime.InteropServices.Marshal.StringToHGlobalUni(System.Runtime.InteropServices.Marshal.PtrToStringUni(*(System.IntPtr*)source));
-        System.Runtime.InteropServices.Marshal.FreeHGlobal(*text);
-        *text = copy;
+        System.Runtime.InteropServices.Marshal.FreeHGlobal(*(System.IntPtr*)target);
+        *(System.IntPtr*)target = copy;
     }
     internal static unsafe void aef(AcDMMWideString* target)
     {
