@@ -11,6 +11,10 @@ public partial class IxtaBexObjReader : System.IDisposable
     public unsafe CArArray* Materials;
     public int m_nMeshVerts;
     public string m_pMtlFileName;
+    ~IxtaBexObjReader()
+    {
+        this.Dispose(false);
+    }
     private void ReleaseManaged()
     {
         this.axf();

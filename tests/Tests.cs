@@ -6,8 +6,8 @@ using Xunit;
 
 public class Tests
 {
-    [Fact]
-    public unsafe void DisposeFreesAndClearsEveryBlockOnce()
+    [Theory, InlineData(true), InlineData(false)]
+    public unsafe void DisposeOrFinalizerFreesAndClearsEveryBlockOnce(bool dispose)
     {
         var reader = new IxtaBexObjReader
         {
@@ -15,7 +15,14 @@ public class Tests
             m_pArena = Block<CArArena>(), m_pHashTable = Block<CArArray>(), m_pHashArena = Block<CArArena>(),
             Faces = Block<CArArray>(), Meshes = Block<CArArray>(), Materials = Block<CArArray>(),
         };
-        reader.Dispose();
+        if (dispose)
+        {
+            reader.Dispose();
+        }
+        else
+        {
+            typeof(IxtaBexObjReader).GetMethod("Finalize", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(reader, null);
+        }
         foreach (var field in typeof(IxtaBexObjReader).GetFields().Where(f => f.FieldType.IsPointer))
         {
             Assert.True(Pointer.Unbox(field.GetValue(reader)) == null, field.Name);
