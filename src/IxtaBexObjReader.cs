@@ -40,7 +40,7 @@ public partial class IxtaBexObjReader : System.IDisposable
     /// Both branches call axf, so native memory is released whether disposal comes from Dispose or
     /// from finalization; only the managed path goes through ReleaseManaged.
     /// </summary>
-    protected virtual void Dispose([System.Runtime.InteropServices.MarshalAs(System.Runtime.InteropServices.UnmanagedType.U1)] bool disposing)
+    protected virtual void Dispose(bool disposing)
     {
         if (disposing)
         {
