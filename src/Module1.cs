@@ -13,12 +13,15 @@ internal static class Module1
     }
     internal static unsafe void atj(NativeHandleA* target, NativeHandleA* source)
     {
-        var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)target);
-        handle.Target = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)source).Target;
+        Module1.CopyHandleTarget((System.IntPtr*)target, (System.IntPtr*)source);
     }
     internal static unsafe void apb(NativeHandleB* target, NativeHandleB* source)
     {
-        var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)target);
-        handle.Target = System.Runtime.InteropServices.GCHandle.FromIntPtr(*(System.IntPtr*)source).Target;
+        Module1.CopyHandleTarget((System.IntPtr*)target, (System.IntPtr*)source);
+    }
+    private static unsafe void CopyHandleTarget(System.IntPtr* target, System.IntPtr* source)
+    {
+        var handle = System.Runtime.InteropServices.GCHandle.FromIntPtr(*target);
+        handle.Target = System.Runtime.InteropServices.GCHandle.FromIntPtr(*source).Target;
     }
 }
